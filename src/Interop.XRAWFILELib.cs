@@ -1290,4 +1290,27 @@ namespace XRAWFILELib {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void AboutBox();
     }
+    
+    /// <summary>
+    ///Event interface for the Rawfile component</summary>
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("B5562CF6-56EC-11D2-8102-00104B304896")]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
+    public interface _DXRawfileEvents {
+    }
+    
+    /// <summary>
+    ///Managed events of _DXRawfileEvents</summary>
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public interface _DXRawfileEvents_Event {
+    }
+    
+    /// <summary>
+    ///XRawfile coclass interface</summary>
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("B5562CF5-56EC-11D2-8102-00104B304896")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(XRawfileClass))]
+    public interface XRawfile : _DXRawfile, _DXRawfileEvents_Event {
+    }
 }
