@@ -1,8 +1,9 @@
 /*
  * RawfileSummary <file>: opens a raw file through XRawfileClass and prints a summary of it and of
- * each of its controllers.
+ * each of its controllers, with the filters and the first scan's most intense peaks for MS.
  */
 using System;
+using System.Linq;
 using System.Runtime.InteropServices;
 using XRAWFILELib;
 
@@ -54,6 +55,16 @@ static class RawfileSummary
 				raw.GetInstName(ref instrument);
 				Console.WriteLine("Controller type {0} number {1}: {2}", type, number, instrument);
 				Console.WriteLine("  {0} spectra, scans {1}-{2}, {3:0.00}-{4:0.00} min, m/z {5:0.00}-{6:0.00}", spectra, first, last, start, end, low, high);
+				if (type == 0)
+				{
+					object filters = null, massList = null, flags = null;
+					int count = 0, scan = first;
+					raw.GetFilters(ref filters, ref count);
+					Console.WriteLine("  Filters: {0}", string.Join("; ", ((Array)filters).Cast<object>()));
+					raw.GetMassListFromScanNum(ref scan, "", 0, 0, 5, 0, ref massList, ref flags, ref count);
+					var peaks = (double[,])massList;
+					Console.WriteLine("  Scan {0}, five most intense peaks: {1}", scan, string.Join(", ", Enumerable.Range(0, count).Select(i => string.Format("{0:0.00} ({1:0})", peaks[0, i], peaks[1, i]))));
+				}
 			}
 			raw.Close();
 			return 0;

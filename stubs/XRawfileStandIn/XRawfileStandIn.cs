@@ -7,6 +7,7 @@
  * controller numbers are the file's own. Each member returns 0 or a failing HRESULT.
  */
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Runtime.CompilerServices;
@@ -232,19 +233,316 @@ namespace XRAWFILELib.Stubs
 			return S_OK;
 		}
 
-		// Scans, mass lists, chromatograms and logs: not yet served by the stand-in.
-		public int GetFilters(ref object pvarFilterArray, ref int pnArraySize) => E_NOTIMPL;
-		public int ScanNumFromRT(double dRT, ref int pnScanNumber) => E_NOTIMPL;
-		public int RTFromScanNum(int nScanNumber, ref double pdRT) => E_NOTIMPL;
-		public int GetFilterForScanNum(int nScanNumber, ref string pbstrFilter) => E_NOTIMPL;
-		public int GetFilterForScanRT(double dRT, ref string pbstrFilter) => E_NOTIMPL;
-		public int GetMassListFromScanNum(ref int pnScanNumber, string szFilter, int nIntensityCutoffType, int nIntensityCutoffValue, int nMaxNumberOfPeaks, int bCentroidResult, ref object pvarMassList, ref object pvarPeakFlags, ref int pnArraySize) => E_NOTIMPL;
-		public int GetMassListFromRT(ref double pdRT, string szFilter, int nIntensityCutoffType, int nIntensityCutoffValue, int nMaxNumberOfPeaks, int bCentroidResult, ref object pvarMassList, ref object pvarPeakFlags, ref int pnArraySize) => E_NOTIMPL;
-		public int GetNextMassListFromScanNum(ref int pnScanNumber, string szFilter, int nIntensityCutoffType, int nIntensityCutoffValue, int nMaxNumberOfPeaks, int bCentroidResult, ref object pvarMassList, ref object pvarPeakFlags, ref int pnArraySize) => E_NOTIMPL;
-		public int GetPrevMassListFromScanNum(ref int pnScanNumber, string szFilter, int nIntensityCutoffType, int nIntensityCutoffValue, int nMaxNumberOfPeaks, int bCentroidResult, ref object pvarMassList, ref object pvarPeakFlags, ref int pnArraySize) => E_NOTIMPL;
-		public int IsProfileScanForScanNum(int nScanNumber, ref bool pbIsProfileScan) => E_NOTIMPL;
-		public int IsCentroidScanForScanNum(int nScanNumber, ref bool pbIsCentroidScan) => E_NOTIMPL;
-		public int GetScanHeaderInfoForScanNum(int nScanNumber, ref int pnNumPackets, ref double pdStartTime, ref double pdLowMass, ref double pdHighMass, ref double pdTIC, ref double pdBasePeakMass, ref double pdBasePeakIntensity, ref int pnNumChannels, ref bool pbUniformTime, ref double pdFrequency) => E_NOTIMPL;
+		// Scan index of the current controller.
+		public int GetFilters(ref object pvarFilterArray, ref int pnArraySize)
+		{
+			if (controller == null)
+				return E_FAIL;
+			var filters = controller.Scans.Select(s => s.Filter).Distinct().ToArray();
+			pvarFilterArray = filters;
+			pnArraySize = filters.Length;
+			return S_OK;
+		}
+
+		public int ScanNumFromRT(double dRT, ref int pnScanNumber) => Derived(Closest(dRT, ""), ref pnScanNumber, s => s.Number);
+		public int RTFromScanNum(int nScanNumber, ref double pdRT) => Derived(ScanAt(nScanNumber), ref pdRT, s => s.RT);
+		public int GetFilterForScanNum(int nScanNumber, ref string pbstrFilter) => Derived(ScanAt(nScanNumber), ref pbstrFilter, s => s.Filter);
+		public int GetFilterForScanRT(double dRT, ref string pbstrFilter) => Derived(Closest(dRT, ""), ref pbstrFilter, s => s.Filter);
+		public int IsProfileScanForScanNum(int nScanNumber, ref bool pbIsProfileScan) => Derived(ScanAt(nScanNumber), ref pbIsProfileScan, s => s.HasToken("p"));
+		public int IsCentroidScanForScanNum(int nScanNumber, ref bool pbIsCentroidScan) => Derived(ScanAt(nScanNumber), ref pbIsCentroidScan, s => s.HasToken("c"));
+
+		public int GetScanHeaderInfoForScanNum(int nScanNumber, ref int pnNumPackets, ref double pdStartTime, ref double pdLowMass, ref double pdHighMass, ref double pdTIC, ref double pdBasePeakMass, ref double pdBasePeakIntensity, ref int pnNumChannels, ref bool pbUniformTime, ref double pdFrequency)
+		{
+			var scan = ScanAt(nScanNumber);
+			if (scan == null || Field(scan, ref pnNumChannels, "NumChannels") != S_OK || Field(scan, ref pbUniformTime, "UniformTime") != S_OK || Field(scan, ref pdFrequency, "Frequency") != S_OK)
+				return E_FAIL;
+			pnNumPackets = scan.Masses.Length;
+			pdStartTime = scan.RT;
+			pdLowMass = scan.LowMass;
+			pdHighMass = scan.HighMass;
+			pdTIC = scan.TIC;
+			pdBasePeakMass = scan.BasePeak < 0 ? 0 : scan.Masses[scan.BasePeak];
+			pdBasePeakIntensity = scan.BasePeakIntensity;
+			return S_OK;
+		}
+
+		/// <summary>The scan of the current controller with this number, or null.</summary>
+		Scan ScanAt(int number) => controller?.Scans.FirstOrDefault(s => s.Number == number);
+
+		/// <summary>The scan matching the filter whose RT is closest, the earlier on a tie, or null.</summary>
+		Scan Closest(double rt, string filter) => controller?.Scans.Where(s => s.Matches(filter)).OrderBy(s => Math.Abs(s.RT - rt)).FirstOrDefault();
+
+		// Mass lists of one scan; the forms without mass ranges are the range forms with none.
+		public int GetMassListFromScanNum(ref int pnScanNumber, string szFilter, int nIntensityCutoffType, int nIntensityCutoffValue, int nMaxNumberOfPeaks, int bCentroidResult, ref object pvarMassList, ref object pvarPeakFlags, ref int pnArraySize) =>
+			GetMassListRangeFromScanNum(ref pnScanNumber, szFilter, nIntensityCutoffType, nIntensityCutoffValue, nMaxNumberOfPeaks, bCentroidResult, ref pvarMassList, ref pvarPeakFlags, "", ref pnArraySize);
+
+		public int GetMassListFromRT(ref double pdRT, string szFilter, int nIntensityCutoffType, int nIntensityCutoffValue, int nMaxNumberOfPeaks, int bCentroidResult, ref object pvarMassList, ref object pvarPeakFlags, ref int pnArraySize) =>
+			GetMassListRangeFromRT(ref pdRT, szFilter, nIntensityCutoffType, nIntensityCutoffValue, nMaxNumberOfPeaks, bCentroidResult, ref pvarMassList, ref pvarPeakFlags, "", ref pnArraySize);
+
+		public int GetNextMassListFromScanNum(ref int pnScanNumber, string szFilter, int nIntensityCutoffType, int nIntensityCutoffValue, int nMaxNumberOfPeaks, int bCentroidResult, ref object pvarMassList, ref object pvarPeakFlags, ref int pnArraySize) =>
+			GetNextMassListRangeFromScanNum(ref pnScanNumber, szFilter, nIntensityCutoffType, nIntensityCutoffValue, nMaxNumberOfPeaks, bCentroidResult, ref pvarMassList, ref pvarPeakFlags, "", ref pnArraySize);
+
+		public int GetPrevMassListFromScanNum(ref int pnScanNumber, string szFilter, int nIntensityCutoffType, int nIntensityCutoffValue, int nMaxNumberOfPeaks, int bCentroidResult, ref object pvarMassList, ref object pvarPeakFlags, ref int pnArraySize) =>
+			GetPrevMassListRangeFromScanNum(ref pnScanNumber, szFilter, nIntensityCutoffType, nIntensityCutoffValue, nMaxNumberOfPeaks, bCentroidResult, ref pvarMassList, ref pvarPeakFlags, "", ref pnArraySize);
+
+		public int GetMassListRangeFromScanNum(ref int pnScanNumber, string szFilter, int nIntensityCutoffType, int nIntensityCutoffValue, int nMaxNumberOfPeaks, int bCentroidResult, ref object pvarMassList, ref object pvarPeakFlags, string szMassRanges1, ref int pnArraySize)
+		{
+			var scan = ScanAt(pnScanNumber);
+			if (scan == null || !scan.Matches(szFilter))
+				return E_FAIL;
+			return MassList(scan, nIntensityCutoffType, nIntensityCutoffValue, nMaxNumberOfPeaks, bCentroidResult, szMassRanges1, ref pvarMassList, ref pvarPeakFlags, ref pnArraySize);
+		}
+
+		public int GetMassListRangeFromRT(ref double pdRT, string szFilter, int nIntensityCutoffType, int nIntensityCutoffValue, int nMaxNumberOfPeaks, int bCentroidResult, ref object pvarMassList, ref object pvarPeakFlags, string szMassRanges1, ref int pnArraySize)
+		{
+			var scan = Closest(pdRT, szFilter);
+			int status = MassList(scan, nIntensityCutoffType, nIntensityCutoffValue, nMaxNumberOfPeaks, bCentroidResult, szMassRanges1, ref pvarMassList, ref pvarPeakFlags, ref pnArraySize);
+			if (status == S_OK)
+				pdRT = scan.RT;
+			return status;
+		}
+
+		public int GetNextMassListRangeFromScanNum(ref int pnScanNumber, string szFilter, int nIntensityCutoffType, int nIntensityCutoffValue, int nMaxNumberOfPeaks, int bCentroidResult, ref object pvarMassList, ref object pvarPeakFlags, string szMassRanges1, ref int pnArraySize) =>
+			Step(ref pnScanNumber, szFilter, 1, nIntensityCutoffType, nIntensityCutoffValue, nMaxNumberOfPeaks, bCentroidResult, ref pvarMassList, ref pvarPeakFlags, szMassRanges1, ref pnArraySize);
+
+		public int GetPrevMassListRangeFromScanNum(ref int pnScanNumber, string szFilter, int nIntensityCutoffType, int nIntensityCutoffValue, int nMaxNumberOfPeaks, int bCentroidResult, ref object pvarMassList, ref object pvarPeakFlags, string szMassRanges1, ref int pnArraySize) =>
+			Step(ref pnScanNumber, szFilter, -1, nIntensityCutoffType, nIntensityCutoffValue, nMaxNumberOfPeaks, bCentroidResult, ref pvarMassList, ref pvarPeakFlags, szMassRanges1, ref pnArraySize);
+
+		/// <summary>
+		/// Reads the next (direction 1) or previous (-1) scan matching the filter, where an empty
+		/// filter means the given scan's own, and writes its number back; fails at either end.
+		/// </summary>
+		int Step(ref int scanNumber, string filter, int direction, int cutoffType, int cutoffValue, int maxPeaks, int centroid, ref object massList, ref object flags, string ranges, ref int size)
+		{
+			int from = scanNumber;
+			filter = string.IsNullOrEmpty(filter) ? ScanAt(from)?.Filter : filter;
+			if (controller == null || filter == null)
+				return E_FAIL;
+			var matching = controller.Scans.Where(s => s.Matches(filter));
+			var scan = direction > 0 ? matching.FirstOrDefault(s => s.Number > from) : matching.LastOrDefault(s => s.Number < from);
+			int status = MassList(scan, cutoffType, cutoffValue, maxPeaks, centroid, ranges, ref massList, ref flags, ref size);
+			if (status == S_OK)
+				scanNumber = scan.Number;
+			return status;
+		}
+
+		/// <summary>
+		/// The peaks of the scan in mass order as double[2,n], masses and intensities, with no
+		/// peak flags: local maxima only where a centroid result is asked of a profile scan, then
+		/// restricted to the mass ranges, then cut off.
+		/// </summary>
+		int MassList(Scan scan, int cutoffType, int cutoffValue, int maxPeaks, int centroid, string ranges, ref object massList, ref object flags, ref int size)
+		{
+			if (scan == null)
+				return E_FAIL;
+			var peaks = scan.Masses.Zip(scan.Intensities, (mass, intensity) => new Peak(mass, intensity)).ToList();
+			if (centroid != 0 && scan.HasToken("p"))
+				peaks = peaks.Where((peak, i) => (i == 0 || peak.Intensity > peaks[i - 1].Intensity) && (i == peaks.Count - 1 || peak.Intensity >= peaks[i + 1].Intensity)).ToList();
+			try
+			{
+				var limits = MassRanges(ranges);
+				if (limits.Length > 0)
+					peaks = peaks.Where(peak => limits.Any(limit => peak.Mass >= limit.Low && peak.Mass <= limit.High)).ToList();
+			}
+			catch (FormatException)
+			{
+				return E_FAIL;
+			}
+			return Result(Cut(peaks, cutoffType, cutoffValue, maxPeaks), ref massList, ref flags, ref size);
+		}
+
+		struct Peak
+		{
+			public readonly double Mass, Intensity;
+
+			public Peak(double mass, double intensity)
+			{
+				Mass = mass;
+				Intensity = intensity;
+			}
+		}
+
+		/// <summary>
+		/// Cutoff type 0 keeps every peak, 1 those at or above the value, 2 those at or above the
+		/// value in percent of the base peak; a positive maximum keeps that many of the most
+		/// intense, still in mass order.
+		/// </summary>
+		static List<Peak> Cut(List<Peak> peaks, int cutoffType, int cutoffValue, int maxPeaks)
+		{
+			double basePeak = peaks.Select(p => p.Intensity).DefaultIfEmpty().Max();
+			double threshold = cutoffType == 1 ? cutoffValue : cutoffType == 2 ? basePeak * cutoffValue / 100.0 : double.MinValue;
+			var kept = peaks.Where(p => p.Intensity >= threshold);
+			if (maxPeaks > 0)
+				kept = kept.OrderByDescending(p => p.Intensity).Take(maxPeaks).OrderBy(p => p.Mass);
+			return kept.ToList();
+		}
+
+		static int Result(List<Peak> peaks, ref object massList, ref object flags, ref int size)
+		{
+			massList = Table(peaks.SelectMany(p => new[] { p.Mass, p.Intensity }).ToArray(), 2, 2);
+			flags = null;
+			size = peaks.Count;
+			return S_OK;
+		}
+
+		/// <summary>
+		/// Mass ranges "a-b c-d", inclusive; a single mass is that mass plus or minus the mass
+		/// tolerance. Throws FormatException on anything else.
+		/// </summary>
+		(double Low, double High)[] MassRanges(string ranges) =>
+			(ranges ?? "").Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries).Select(range =>
+			{
+				var ends = range.Split('-').Select(Section.Parse).ToArray();
+				if (ends.Length == 1)
+					return (ends[0] - Tolerance(ends[0]), ends[0] + Tolerance(ends[0]));
+				if (ends.Length == 2)
+					return (ends[0], ends[1]);
+				throw new FormatException("Not a mass range: " + range);
+			}).ToArray();
+
+		// Averaged mass lists, and the mass tolerance they and single masses use.
+		const double DefaultTolerance = 10;
+		const int DefaultToleranceUnits = 1;
+		double tolerance = DefaultTolerance;
+		int toleranceUnits = DefaultToleranceUnits;
+
+		/// <summary>
+		/// Units 0 mmu, 1 ppm, 2 amu; when not user-defined, the stand-in's default of 10 ppm.
+		/// </summary>
+		public int SetMassTolerance(bool bUseUserDefined, double dMassTolerance, int nUnits)
+		{
+			if (file == null || (bUseUserDefined && (nUnits < 0 || nUnits > 2 || dMassTolerance < 0)))
+				return E_FAIL;
+			tolerance = bUseUserDefined ? dMassTolerance : DefaultTolerance;
+			toleranceUnits = bUseUserDefined ? nUnits : DefaultToleranceUnits;
+			return S_OK;
+		}
+
+		/// <summary>The mass tolerance at this mass, in amu.</summary>
+		double Tolerance(double mass) => toleranceUnits == 0 ? tolerance / 1000 : toleranceUnits == 1 ? mass * tolerance / 1e6 : tolerance;
+
+		/// <summary>
+		/// Averages the scans of the range that match the filter, subtracts the average of the
+		/// background ranges' matching scans, where there are any, then cuts off. Each range's
+		/// first and last scan used are written back.
+		/// </summary>
+		public int GetAverageMassList(ref int pnFirstAvgScanNumber, ref int pnLastAvgScanNumber, ref int pnFirstBkg1ScanNumber, ref int pnLastBkg1ScanNumber, ref int pnFirstBkg2ScanNumber, ref int pnLastBkg2ScanNumber, string szFilter, int nIntensityCutoffType, int nIntensityCutoffValue, int nMaxNumberOfPeaks, ref object pvarMassList, ref object pvarPeakFlags, ref int pnArraySize)
+		{
+			if (controller == null)
+				return E_FAIL;
+			var scans = ScansBetween(ref pnFirstAvgScanNumber, ref pnLastAvgScanNumber, szFilter);
+			if (scans.Count == 0)
+				return E_FAIL;
+			var background = ScansBetween(ref pnFirstBkg1ScanNumber, ref pnLastBkg1ScanNumber, szFilter).Concat(ScansBetween(ref pnFirstBkg2ScanNumber, ref pnLastBkg2ScanNumber, szFilter)).ToList();
+			var peaks = Average(scans);
+			if (background.Count > 0)
+			{
+				var noise = Average(background);
+				peaks = peaks.Select(p => new Peak(p.Mass, p.Intensity - noise.Where(n => Math.Abs(n.Mass - p.Mass) <= Tolerance(p.Mass)).Sum(n => n.Intensity)))
+					.Where(p => p.Intensity > 0).ToList();
+			}
+			return Result(Cut(peaks, nIntensityCutoffType, nIntensityCutoffValue, nMaxNumberOfPeaks), ref pvarMassList, ref pvarPeakFlags, ref pnArraySize);
+		}
+
+		/// <summary>
+		/// The scans from first to last that match the filter; where there are any, the first and
+		/// last of them are written back.
+		/// </summary>
+		List<Scan> ScansBetween(ref int first, ref int last, string filter)
+		{
+			int low = first, high = last;
+			var scans = controller.Scans.Where(s => s.Number >= low && s.Number <= high && s.Matches(filter)).ToList();
+			if (scans.Count > 0)
+			{
+				first = scans[0].Number;
+				last = scans[scans.Count - 1].Number;
+			}
+			return scans;
+		}
+
+		/// <summary>
+		/// Merges the peaks of all the scans that lie within the mass tolerance of the lightest
+		/// peak of their group into one, at their intensity-weighted mass, and divides the summed
+		/// intensity by the number of scans.
+		/// </summary>
+		List<Peak> Average(List<Scan> scans)
+		{
+			var all = scans.SelectMany(s => s.Masses.Zip(s.Intensities, (mass, intensity) => new Peak(mass, intensity))).OrderBy(p => p.Mass).ToList();
+			var merged = new List<Peak>();
+			for (int start = 0, end; start < all.Count; start = end)
+			{
+				for (end = start + 1; end < all.Count && all[end].Mass - all[start].Mass <= Tolerance(all[start].Mass); end++)
+				{
+				}
+				var group = all.GetRange(start, end - start);
+				double intensity = group.Sum(p => p.Intensity);
+				double mass = intensity > 0 ? group.Sum(p => p.Mass * p.Intensity) / intensity : group.Average(p => p.Mass);
+				merged.Add(new Peak(mass, intensity / scans.Count));
+			}
+			return merged;
+		}
+
+		// Label, noise and precursor data of one scan.
+		public int GetLabelData(ref object pvarLabels, ref object pvarFlags, ref int pnScanNumber)
+		{
+			var labels = Numbers(ScanAt(pnScanNumber), "Labels", 7);
+			if (labels == null)
+				return E_FAIL;
+			pvarLabels = Table(labels, 7, 6);
+			pvarFlags = Enumerable.Range(0, labels.Length / 7).Select(i => (int)labels[7 * i + 6]).ToArray();
+			return S_OK;
+		}
+
+		public int GetNoiseData(ref object pvarNoisePacket, ref int pnScanNumber)
+		{
+			var noise = Numbers(ScanAt(pnScanNumber), "Noise", 3);
+			if (noise == null)
+				return E_FAIL;
+			pvarNoisePacket = Table(noise, 3, 3);
+			return S_OK;
+		}
+
+		public int GetPrecursorInfoFromScanNum(int nScanNumber, ref object pvarPreCursorInfo, ref int pnArraySize)
+		{
+			var precursors = Numbers(ScanAt(nScanNumber), "Precursor", 4);
+			if (precursors == null)
+				return E_FAIL;
+			pvarPreCursorInfo = Table(precursors, 4, 4);
+			pnArraySize = precursors.Length / 4;
+			return S_OK;
+		}
+
+		/// <summary>
+		/// All the numbers of the key's lines in the scan, or null where there is no scan or they
+		/// do not come in groups of the given width.
+		/// </summary>
+		static double[] Numbers(Scan scan, string key, int width)
+		{
+			try
+			{
+				var numbers = scan?.List(key).SelectMany(Section.Numbers).ToArray();
+				return numbers?.Length % width == 0 ? numbers : null;
+			}
+			catch (FormatException)
+			{
+				return null;
+			}
+		}
+
+		/// <summary>
+		/// The values, taken in groups of the width, as a table with one column a group and the
+		/// group's first rows as its rows.
+		/// </summary>
+		static double[,] Table(double[] values, int width, int rows)
+		{
+			var table = new double[rows, values.Length / width];
+			for (int column = 0; column < table.GetLength(1); column++)
+				for (int row = 0; row < rows; row++)
+					table[row, column] = values[width * column + row];
+			return table;
+		}
+
+		// Chromatograms and logs: not yet served by the stand-in.
 		public int GetStatusLogForScanNum(int nScanNumber, ref double pdStatusLogRT, ref object pvarLabels, ref object pvarValues, ref int pnArraySize) => E_NOTIMPL;
 		public int GetStatusLogForRT(ref double pdRT, ref object pvarLabels, ref object pvarValues, ref int pnArraySize) => E_NOTIMPL;
 		public int GetStatusLogLabelsForScanNum(int nScanNumber, ref double pdStatusLogRT, ref object pvarLabels, ref int pnArraySize) => E_NOTIMPL;
@@ -262,14 +560,5 @@ namespace XRAWFILELib.Stubs
 		public int GetChroData(int nChroType1, int nChroOperator, int nChroType2, string szFilter, string szMassRanges1, string szMassRanges2, double dDelay, ref double pdStartTime, ref double pdEndTime, int nSmoothingType, int nSmoothingValue, ref object pvarChroData, ref object pvarPeakFlags, ref int pnArraySize) => E_NOTIMPL;
 		public int GetTuneDataValue(int nSegmentNumber, string szLabel, ref object pvarValue) => E_NOTIMPL;
 		public int GetTuneDataLabels(int nSegmentNumber, ref object pvarLabels, ref int pnArraySize) => E_NOTIMPL;
-		public int GetAverageMassList(ref int pnFirstAvgScanNumber, ref int pnLastAvgScanNumber, ref int pnFirstBkg1ScanNumber, ref int pnLastBkg1ScanNumber, ref int pnFirstBkg2ScanNumber, ref int pnLastBkg2ScanNumber, string szFilter, int nIntensityCutoffType, int nIntensityCutoffValue, int nMaxNumberOfPeaks, ref object pvarMassList, ref object pvarPeakFlags, ref int pnArraySize) => E_NOTIMPL;
-		public int SetMassTolerance(bool bUseUserDefined, double dMassTolerance, int nUnits) => E_NOTIMPL;
-		public int GetLabelData(ref object pvarLabels, ref object pvarFlags, ref int pnScanNumber) => E_NOTIMPL;
-		public int GetNoiseData(ref object pvarNoisePacket, ref int pnScanNumber) => E_NOTIMPL;
-		public int GetMassListRangeFromScanNum(ref int pnScanNumber, string szFilter, int nIntensityCutoffType, int nIntensityCutoffValue, int nMaxNumberOfPeaks, int bCentroidResult, ref object pvarMassList, ref object pvarPeakFlags, string szMassRanges1, ref int pnArraySize) => E_NOTIMPL;
-		public int GetMassListRangeFromRT(ref double pdRT, string szFilter, int nIntensityCutoffType, int nIntensityCutoffValue, int nMaxNumberOfPeaks, int bCentroidResult, ref object pvarMassList, ref object pvarPeakFlags, string szMassRanges1, ref int pnArraySize) => E_NOTIMPL;
-		public int GetNextMassListRangeFromScanNum(ref int pnScanNumber, string szFilter, int nIntensityCutoffType, int nIntensityCutoffValue, int nMaxNumberOfPeaks, int bCentroidResult, ref object pvarMassList, ref object pvarPeakFlags, string szMassRanges1, ref int pnArraySize) => E_NOTIMPL;
-		public int GetPrevMassListRangeFromScanNum(ref int pnScanNumber, string szFilter, int nIntensityCutoffType, int nIntensityCutoffValue, int nMaxNumberOfPeaks, int bCentroidResult, ref object pvarMassList, ref object pvarPeakFlags, string szMassRanges1, ref int pnArraySize) => E_NOTIMPL;
-		public int GetPrecursorInfoFromScanNum(int nScanNumber, ref object pvarPreCursorInfo, ref int pnArraySize) => E_NOTIMPL;
 	}
 }
