@@ -42,6 +42,8 @@ namespace XRAWFILELib.Stubs
 
 		public static double Parse(string text) => double.Parse(text, NumberStyles.Float, CultureInfo.InvariantCulture);
 
+		public static bool TryParse(string text, out double number) => double.TryParse(text, NumberStyles.Float, CultureInfo.InvariantCulture, out number);
+
 		public static double[] Numbers(string text) =>
 			(text ?? "").Split(new[] { ' ', '\t' }, StringSplitOptions.RemoveEmptyEntries).Select(Parse).ToArray();
 	}
@@ -151,5 +153,35 @@ namespace XRAWFILELib.Stubs
 		}
 
 		static int Integer(string text) => int.Parse(text, NumberStyles.Integer, CultureInfo.InvariantCulture);
+	}
+
+	/// <summary>
+	/// One entry of a log, trailer or tune segment: "label=value|label=value|...", after the
+	/// entry's RT where the file gives it ("rt|label=value|...").
+	/// </summary>
+	class LogEntry
+	{
+		public double RT;
+		public string[] Labels, Values;
+
+		/// <summary>Null where the RT is to be read and is not a number.</summary>
+		public static LogEntry Read(string text, double? rt = null)
+		{
+			var segments = (text ?? "").Split('|').ToList();
+			if (rt == null)
+			{
+				if (!Section.TryParse(segments[0], out var time))
+					return null;
+				rt = time;
+				segments.RemoveAt(0);
+			}
+			var pairs = segments.Where(s => s.Trim().Length > 0).Select(s => s.Split(new[] { '=' }, 2)).ToArray();
+			return new LogEntry
+			{
+				RT = rt.Value,
+				Labels = pairs.Select(p => p[0].Trim()).ToArray(),
+				Values = pairs.Select(p => p.Length > 1 ? p[1].Trim() : "").ToArray(),
+			};
+		}
 	}
 }

@@ -8,6 +8,7 @@
  */
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Runtime.CompilerServices;
@@ -20,7 +21,6 @@ namespace XRAWFILELib.Stubs
 	public class XRawfileStandIn : _DXRawfile
 	{
 		const int S_OK = 0;
-		const int E_NOTIMPL = unchecked((int)0x80004001);
 		const int E_FAIL = unchecked((int)0x80004005);
 
 		string path;
@@ -207,7 +207,7 @@ namespace XRAWFILELib.Stubs
 				else if (typeof(T) == typeof(bool))
 					value = (T)(object)(text == "1" || string.Equals(text, "true", StringComparison.OrdinalIgnoreCase));
 				else
-					value = text == null ? default : (T)Convert.ChangeType(text, typeof(T), System.Globalization.CultureInfo.InvariantCulture);
+					value = text == null ? default : (T)Convert.ChangeType(text, typeof(T), CultureInfo.InvariantCulture);
 				return S_OK;
 			}
 			catch (FormatException)
@@ -542,23 +542,202 @@ namespace XRAWFILELib.Stubs
 			return table;
 		}
 
-		// Chromatograms and logs: not yet served by the stand-in.
-		public int GetStatusLogForScanNum(int nScanNumber, ref double pdStatusLogRT, ref object pvarLabels, ref object pvarValues, ref int pnArraySize) => E_NOTIMPL;
-		public int GetStatusLogForRT(ref double pdRT, ref object pvarLabels, ref object pvarValues, ref int pnArraySize) => E_NOTIMPL;
-		public int GetStatusLogLabelsForScanNum(int nScanNumber, ref double pdStatusLogRT, ref object pvarLabels, ref int pnArraySize) => E_NOTIMPL;
-		public int GetStatusLogLabelsForRT(ref double pdRT, ref object pvarLabels, ref int pnArraySize) => E_NOTIMPL;
-		public int GetStatusLogValueForScanNum(int nScanNumber, string szLabel, ref double pdStatusLogRT, ref object pvarValue) => E_NOTIMPL;
-		public int GetStatusLogValueForRT(ref double pdRT, string szLabel, ref object pvarValue) => E_NOTIMPL;
-		public int GetTrailerExtraForScanNum(int nScanNumber, ref object pvarLabels, ref object pvarValues, ref int pnArraySize) => E_NOTIMPL;
-		public int GetTrailerExtraForRT(ref double pdRT, ref object pvarLabels, ref object pvarValues, ref int pnArraySize) => E_NOTIMPL;
-		public int GetTrailerExtraLabelsForScanNum(int nScanNumber, ref object pvarLabels, ref int pnArraySize) => E_NOTIMPL;
-		public int GetTrailerExtraLabelsForRT(ref double pdRT, ref object pvarLabels, ref int pnArraySize) => E_NOTIMPL;
-		public int GetTrailerExtraValueForScanNum(int nScanNumber, string szLabel, ref object pvarValue) => E_NOTIMPL;
-		public int GetTrailerExtraValueForRT(ref double pdRT, string szLabel, ref object pvarValue) => E_NOTIMPL;
-		public int GetErrorLogItem(int nItemNumber, ref double pdRT, ref string pbstrErrorMessage) => E_NOTIMPL;
-		public int GetTuneData(int nSegmentNumber, ref object pvarLabels, ref object pvarValues, ref int pnArraySize) => E_NOTIMPL;
-		public int GetChroData(int nChroType1, int nChroOperator, int nChroType2, string szFilter, string szMassRanges1, string szMassRanges2, double dDelay, ref double pdStartTime, ref double pdEndTime, int nSmoothingType, int nSmoothingValue, ref object pvarChroData, ref object pvarPeakFlags, ref int pnArraySize) => E_NOTIMPL;
-		public int GetTuneDataValue(int nSegmentNumber, string szLabel, ref object pvarValue) => E_NOTIMPL;
-		public int GetTuneDataLabels(int nSegmentNumber, ref object pvarLabels, ref int pnArraySize) => E_NOTIMPL;
+		// Chromatograms of the current controller.
+		/// <summary>
+		/// One point per scan matching the filter with its RT in the window (0 and 0: the whole
+		/// run, written back), at RT plus the delay. Type 0 sums the intensities within the mass
+		/// ranges, 1 is the TIC, 2 the base peak within the ranges; operator 1 subtracts trace 2,
+		/// 2 adds it; smoothing 1 is a boxcar, 2 a Gaussian over the given number of points.
+		/// </summary>
+		public int GetChroData(int nChroType1, int nChroOperator, int nChroType2, string szFilter, string szMassRanges1, string szMassRanges2, double dDelay, ref double pdStartTime, ref double pdEndTime, int nSmoothingType, int nSmoothingValue, ref object pvarChroData, ref object pvarPeakFlags, ref int pnArraySize)
+		{
+			if (controller == null || nChroType1 < 0 || nChroType1 > 2 || nChroOperator < 0 || nChroOperator > 2
+				|| (nChroOperator != 0 && (nChroType2 < 0 || nChroType2 > 2)) || nSmoothingType < 0 || nSmoothingType > 2)
+				return E_FAIL;
+			if (pdStartTime == 0 && pdEndTime == 0 && controller.Scans.Count > 0)
+			{
+				pdStartTime = controller.Scans[0].RT;
+				pdEndTime = controller.Scans[controller.Scans.Count - 1].RT;
+			}
+			double start = pdStartTime, end = pdEndTime;
+			var scans = controller.Scans.Where(s => s.RT >= start && s.RT <= end && s.Matches(szFilter)).ToList();
+			double[] trace;
+			try
+			{
+				var ranges1 = MassRanges(szMassRanges1);
+				var ranges2 = MassRanges(szMassRanges2);
+				int sign = nChroOperator == 1 ? -1 : nChroOperator == 2 ? 1 : 0;
+				trace = scans.Select(s => Trace(s, nChroType1, ranges1) + (sign == 0 ? 0 : sign * Trace(s, nChroType2, ranges2))).ToArray();
+			}
+			catch (FormatException)
+			{
+				return E_FAIL;
+			}
+			trace = Smooth(trace, nSmoothingType, nSmoothingValue);
+			pvarChroData = Table(scans.SelectMany((s, i) => new[] { s.RT + dDelay, trace[i] }).ToArray(), 2, 2);
+			pvarPeakFlags = null;
+			pnArraySize = scans.Count;
+			return S_OK;
+		}
+
+		static double Trace(Scan scan, int type, (double Low, double High)[] ranges)
+		{
+			var intensities = scan.Intensities.Where((_, i) => type == 1 || ranges.Length == 0 || ranges.Any(r => scan.Masses[i] >= r.Low && scan.Masses[i] <= r.High));
+			return type == 2 ? intensities.DefaultIfEmpty().Max() : intensities.Sum();
+		}
+
+		/// <summary>
+		/// Each point becomes the weighted mean of the points within half the window of it:
+		/// equal weights for a boxcar (type 1), a Gaussian of a quarter of the window's width
+		/// for type 2.
+		/// </summary>
+		static double[] Smooth(double[] trace, int type, int points)
+		{
+			int half = points / 2;
+			if (type == 0 || half == 0)
+				return trace;
+			double sigma = half / 2.0;
+			return trace.Select((_, i) =>
+			{
+				double sum = 0, weights = 0;
+				for (int j = Math.Max(0, i - half); j <= Math.Min(trace.Length - 1, i + half); j++)
+				{
+					double weight = type == 1 ? 1 : Math.Exp(-(j - i) * (j - i) / (2 * sigma * sigma));
+					sum += weight * trace[j];
+					weights += weight;
+				}
+				return sum / weights;
+			}).ToArray();
+		}
+
+		// Status log, trailer extra, error log and tune data of the current controller.
+		public int GetStatusLogForScanNum(int nScanNumber, ref double pdStatusLogRT, ref object pvarLabels, ref object pvarValues, ref int pnArraySize) =>
+			Pairs(StatusLogAt(ScanAt(nScanNumber)?.RT), ref pdStatusLogRT, ref pvarLabels, ref pvarValues, ref pnArraySize);
+
+		public int GetStatusLogForRT(ref double pdRT, ref object pvarLabels, ref object pvarValues, ref int pnArraySize) =>
+			Pairs(StatusLogAt(pdRT), ref pdRT, ref pvarLabels, ref pvarValues, ref pnArraySize);
+
+		public int GetStatusLogLabelsForScanNum(int nScanNumber, ref double pdStatusLogRT, ref object pvarLabels, ref int pnArraySize) =>
+			Labels(StatusLogAt(ScanAt(nScanNumber)?.RT), ref pdStatusLogRT, ref pvarLabels, ref pnArraySize);
+
+		public int GetStatusLogLabelsForRT(ref double pdRT, ref object pvarLabels, ref int pnArraySize) =>
+			Labels(StatusLogAt(pdRT), ref pdRT, ref pvarLabels, ref pnArraySize);
+
+		public int GetStatusLogValueForScanNum(int nScanNumber, string szLabel, ref double pdStatusLogRT, ref object pvarValue) =>
+			Value(StatusLogAt(ScanAt(nScanNumber)?.RT), szLabel, ref pdStatusLogRT, ref pvarValue);
+
+		public int GetStatusLogValueForRT(ref double pdRT, string szLabel, ref object pvarValue) =>
+			Value(StatusLogAt(pdRT), szLabel, ref pdRT, ref pvarValue);
+
+		public int GetTrailerExtraForScanNum(int nScanNumber, ref object pvarLabels, ref object pvarValues, ref int pnArraySize)
+		{
+			double rt = 0;
+			return Pairs(TrailerOf(ScanAt(nScanNumber)), ref rt, ref pvarLabels, ref pvarValues, ref pnArraySize);
+		}
+
+		public int GetTrailerExtraForRT(ref double pdRT, ref object pvarLabels, ref object pvarValues, ref int pnArraySize) =>
+			Pairs(TrailerOf(Closest(pdRT, "")), ref pdRT, ref pvarLabels, ref pvarValues, ref pnArraySize);
+
+		public int GetTrailerExtraLabelsForScanNum(int nScanNumber, ref object pvarLabels, ref int pnArraySize)
+		{
+			double rt = 0;
+			return Labels(TrailerOf(ScanAt(nScanNumber)), ref rt, ref pvarLabels, ref pnArraySize);
+		}
+
+		public int GetTrailerExtraLabelsForRT(ref double pdRT, ref object pvarLabels, ref int pnArraySize) =>
+			Labels(TrailerOf(Closest(pdRT, "")), ref pdRT, ref pvarLabels, ref pnArraySize);
+
+		public int GetTrailerExtraValueForScanNum(int nScanNumber, string szLabel, ref object pvarValue)
+		{
+			double rt = 0;
+			return Value(TrailerOf(ScanAt(nScanNumber)), szLabel, ref rt, ref pvarValue);
+		}
+
+		public int GetTrailerExtraValueForRT(ref double pdRT, string szLabel, ref object pvarValue) =>
+			Value(TrailerOf(Closest(pdRT, "")), szLabel, ref pdRT, ref pvarValue);
+
+		public int GetErrorLogItem(int nItemNumber, ref double pdRT, ref string pbstrErrorMessage)
+		{
+			string item = null;
+			if (Item(controller, "ErrorLog", nItemNumber, ref item) != S_OK)
+				return E_FAIL;
+			var parts = item.Split(new[] { ' ' }, 2);
+			if (!Section.TryParse(parts[0], out pdRT))
+				return E_FAIL;
+			pbstrErrorMessage = parts.Length > 1 ? parts[1] : "";
+			return S_OK;
+		}
+
+		public int GetTuneData(int nSegmentNumber, ref object pvarLabels, ref object pvarValues, ref int pnArraySize)
+		{
+			double rt = 0;
+			return Pairs(TuneSegment(nSegmentNumber), ref rt, ref pvarLabels, ref pvarValues, ref pnArraySize);
+		}
+
+		public int GetTuneDataLabels(int nSegmentNumber, ref object pvarLabels, ref int pnArraySize)
+		{
+			double rt = 0;
+			return Labels(TuneSegment(nSegmentNumber), ref rt, ref pvarLabels, ref pnArraySize);
+		}
+
+		public int GetTuneDataValue(int nSegmentNumber, string szLabel, ref object pvarValue)
+		{
+			double rt = 0;
+			return Value(TuneSegment(nSegmentNumber), szLabel, ref rt, ref pvarValue);
+		}
+
+		/// <summary>
+		/// The status log entry at or before the RT, else the first; an empty entry at the RT where
+		/// the log is empty; null without an RT or where an entry's RT is not a number.
+		/// </summary>
+		LogEntry StatusLogAt(double? rt)
+		{
+			if (controller == null || rt == null)
+				return null;
+			var entries = controller.List("StatusLog").Select(line => LogEntry.Read(line)).ToList();
+			if (entries.Contains(null))
+				return null;
+			return entries.LastOrDefault(e => e.RT <= rt) ?? entries.FirstOrDefault() ?? LogEntry.Read("", rt);
+		}
+
+		static LogEntry TrailerOf(Scan scan) => scan == null ? null : LogEntry.Read(scan.Text("Trailer"), scan.RT);
+
+		LogEntry TuneSegment(int segment)
+		{
+			string text = null;
+			return Item(controller, "TuneData", segment, ref text) == S_OK ? LogEntry.Read(text, 0) : null;
+		}
+
+		static int Pairs(LogEntry entry, ref double rt, ref object labels, ref object values, ref int size)
+		{
+			if (Labels(entry, ref rt, ref labels, ref size) != S_OK)
+				return E_FAIL;
+			values = entry.Values;
+			return S_OK;
+		}
+
+		static int Labels(LogEntry entry, ref double rt, ref object labels, ref int size)
+		{
+			if (entry == null)
+				return E_FAIL;
+			rt = entry.RT;
+			labels = entry.Labels;
+			size = entry.Labels.Length;
+			return S_OK;
+		}
+
+		/// <summary>
+		/// The value of the label as a double where it reads as a number, else as text; an unknown
+		/// label fails.
+		/// </summary>
+		static int Value(LogEntry entry, string label, ref double rt, ref object value)
+		{
+			int index = entry == null ? -1 : Array.IndexOf(entry.Labels, label);
+			if (index < 0)
+				return E_FAIL;
+			rt = entry.RT;
+			value = Section.TryParse(entry.Values[index], out var number) ? number : (object)entry.Values[index];
+			return S_OK;
+		}
 	}
 }
