@@ -335,7 +335,7 @@ namespace XRAWFILELib.Stubs
 		{
 			if (scan == null)
 				return E_FAIL;
-			var peaks = scan.Masses.Zip(scan.Intensities, (mass, intensity) => new Peak(mass, intensity)).ToList();
+			var peaks = PeaksOf(scan).ToList();
 			if (centroid != 0 && scan.HasToken("p"))
 				peaks = peaks.Where((peak, i) => (i == 0 || peak.Intensity > peaks[i - 1].Intensity) && (i == peaks.Count - 1 || peak.Intensity >= peaks[i + 1].Intensity)).ToList();
 			try
@@ -350,6 +350,8 @@ namespace XRAWFILELib.Stubs
 			}
 			return Result(Cut(peaks, cutoffType, cutoffValue, maxPeaks), ref massList, ref flags, ref size);
 		}
+
+		static IEnumerable<Peak> PeaksOf(Scan scan) => scan.Masses.Zip(scan.Intensities, (mass, intensity) => new Peak(mass, intensity));
 
 		struct Peak
 		{
@@ -467,7 +469,7 @@ namespace XRAWFILELib.Stubs
 		/// </summary>
 		List<Peak> Average(List<Scan> scans)
 		{
-			var all = scans.SelectMany(s => s.Masses.Zip(s.Intensities, (mass, intensity) => new Peak(mass, intensity))).OrderBy(p => p.Mass).ToList();
+			var all = scans.SelectMany(PeaksOf).OrderBy(p => p.Mass).ToList();
 			var merged = new List<Peak>();
 			for (int start = 0, end; start < all.Count; start = end)
 			{
