@@ -84,13 +84,13 @@ namespace XRAWFILELib.Stubs
 		{
 			RT = Parse(Text("RT") ?? "0");
 			Filter = Text("Filter") ?? "";
-			var peaks = Numbers(Text("Peaks"));
+			var peaks = List("Peaks").SelectMany(Numbers).ToArray();
 			if (peaks.Length % 2 != 0)
 				throw new FormatException("Peaks of scan " + Number + " are not mass and intensity pairs");
 			var order = Enumerable.Range(0, peaks.Length / 2).OrderBy(i => peaks[2 * i]).ToArray();
 			Masses = order.Select(i => peaks[2 * i]).ToArray();
 			Intensities = order.Select(i => peaks[2 * i + 1]).ToArray();
-			var range = Regex.Match(Filter, @"\[([^\]-]+)-([^\]]+)\]");
+			var range = Regex.Match(Filter, @"\[([^\]-]+)-.*?([^\] ,-]+)\]");
 			LowMass = range.Success ? Parse(range.Groups[1].Value) : Masses.DefaultIfEmpty().Min();
 			HighMass = range.Success ? Parse(range.Groups[2].Value) : Masses.DefaultIfEmpty().Max();
 		}

@@ -77,6 +77,17 @@ Peaks=500.01 20 600.01 10 700.00 40
 		}
 
 		[Fact]
+		public void ScanHeaderTakesThePeaksOfEveryLineAndTheWholeRangeOfAMultiRangeFilter()
+		{
+			Open("[Controller 0 1]\n[Scan 1]\nFilter=FTMS + p ESI SIM ms [100.00-200.00, 300.00-400.00]\nPeaks=150 10\nPeaks=350 20\n", 0);
+			int packets = 0, channels = 0;
+			double start = 0, low = 0, high = 0, tic = 0, baseMass = 0, baseIntensity = 0, frequency = 0;
+			bool uniform = false;
+			Assert.Equal(0, Raw.GetScanHeaderInfoForScanNum(1, ref packets, ref start, ref low, ref high, ref tic, ref baseMass, ref baseIntensity, ref channels, ref uniform, ref frequency));
+			Assert.Equal((2, 100.0, 400.0, 30.0), (packets, low, high, tic));
+		}
+
+		[Fact]
 		public void ReadsTheMassListOfOneScan()
 		{
 			object list = null, flags = "unset";
