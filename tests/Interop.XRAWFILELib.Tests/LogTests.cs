@@ -4,12 +4,12 @@ using Xunit;
 namespace XRAWFILELib.Tests
 {
 	/// <summary>
-	/// Jobs 16-20: chromatograms, status log, trailer extra, error log and tune data of the MS
+	/// Chromatograms, status log, trailer extra, error log and tune data of the MS
 	/// controller.
 	/// </summary>
-	public class LogJobsTests : RawfileTest
+	public class LogTests : RawfileTest
 	{
-		public LogJobsTests()
+		public LogTests()
 		{
 			Open(@"[Controller 0 1]
 StatusLog=0.5|Spray voltage=2.1|Vacuum=OK

@@ -6,10 +6,10 @@ using Xunit;
 namespace XRAWFILELib.Tests
 {
 	/// <summary>
-	/// Jobs 1-8: the file, its header and sample information, its controllers, the run header and
+	/// The file, its header and sample information, its controllers, the run header and
 	/// instrument of the current controller, instrument methods and the about box.
 	/// </summary>
-	public class FileJobsTests : RawfileTest
+	public class FileTests : RawfileTest
 	{
 		const string Sample = @"CreatorID=labuser
 VersionNumber=66

@@ -4,15 +4,15 @@ using Xunit;
 namespace XRAWFILELib.Tests
 {
 	/// <summary>
-	/// Jobs 9-15: the scan index, mass lists of one scan, stepping, mass ranges, averaging, label
+	/// The scan index, mass lists of one scan, stepping, mass ranges, averaging, label
 	/// and noise data, and precursor information, on the MS controller.
 	/// </summary>
-	public class ScanJobsTests : RawfileTest
+	public class ScanTests : RawfileTest
 	{
 		const string Full = "FTMS + p ESI Full ms [100.00-1000.00]";
 		const string Ms2 = "FTMS + c ESI Full ms2 500.01@hcd30.00 [50.00-520.00]";
 
-		public ScanJobsTests()
+		public ScanTests()
 		{
 			Open(@"[Controller 0 1]
 [Scan 1]
